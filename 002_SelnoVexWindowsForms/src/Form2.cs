@@ -5,6 +5,7 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using SpiceLogic.WinHTMLEditor.WinForm;
+using WinFormHtmlEditor;
 
 namespace SelnoVex.Windows.Forms
 {
@@ -254,7 +255,7 @@ namespace SelnoVex.Windows.Forms
         {
             if (this.ff1 == null || this.ff1.IsDisposed)
             {
-                ff1 = new Main();
+                ff1 = new frmMain();
 
                 ff1.Show();
 
@@ -270,7 +271,7 @@ namespace SelnoVex.Windows.Forms
 
        
 
-        Main ff1;
+        frmMain ff1;
        
         /// <summary>
         /// This follows the same single-instance rule as UploadImage_Click, but for the file upload
