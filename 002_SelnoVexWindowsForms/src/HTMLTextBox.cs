@@ -22,7 +22,6 @@ namespace WinFormHtmlEditor
         {
             btnHtmlEditor.Click += btnHtmlEditor_Click;
             btnHtmlSource.Click += btnHtmlSource_Click;
-            txtBody.Text = BodyText;
             Controls.Add(txtBody);
             ToolStrip toolbar = new ToolStrip();
             toolbar.Items.AddRange(new ToolStripItem[] { btnHtmlEditor, btnHtmlSource });
