@@ -23,12 +23,12 @@ class Handler(BaseHTTPRequestHandler):
         for part in body.split(b"--" + boundary):
             head, _, data = part.partition(b"\r\n\r\n")
             if b'filename="' in head:
-                name = head.split(b'filename="')[1].split(b'"')[0].decode("utf-8", "replace")
+                name = os.path.basename(head.split(b'filename="')[1].split(b'"')[0].decode("utf-8", "replace"))
                 key = uuid.uuid4().hex
                 os.mkdir(os.path.join(STORE, key))
-                with open(os.path.join(STORE, key, os.path.basename(name)), "wb") as f:
+                with open(os.path.join(STORE, key, name), "wb") as f:
                     f.write(data[:-2])  # the CRLF before the next boundary
-                self.answer(200, "http://127.0.0.1:%d/files/%s/%s" % (PORT, key, urllib.parse.quote(os.path.basename(name))))
+                self.answer(200, "http://127.0.0.1:%d/files/%s/%s" % (PORT, key, urllib.parse.quote(name)))
                 return
         self.answer(400, "no file")
 

@@ -74,8 +74,9 @@ public class UploadTests : IDisposable
             string link = window.txtResultLink.Text;
             Assert.True(window.txtResultLink.Visible);
             Assert.Equal(window.lbxLinkDownload.Items.Count - 1, window.lbxLinkDownload.SelectedIndex);
-            Assert.StartsWith(Path.GetFileName(file) + " - Upload Date: ", File.ReadLines(ListLink).Last());
-            Assert.EndsWith("@" + link, File.ReadLines(ListLink).Last());
+            string saved = File.ReadLines(ListLink).Last();
+            Assert.StartsWith(Path.GetFileName(file) + " - Upload Date: ", saved);
+            Assert.EndsWith("@" + link, saved);
             Assert.Equal(File.ReadAllBytes(file), new WebClient().DownloadData(link));
             window.Close();
         }
