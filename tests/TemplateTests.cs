@@ -13,6 +13,11 @@ public class TemplateTests
         {
             LoadTemplate dialog = f as LoadTemplate;
             if (dialog == null) return false;
+            if (name == null)
+            {
+                dialog.Close();
+                return true;
+            }
             dialog.lbxTemplate.SelectedItem = dialog.lbxTemplate.Items.Cast<FileInfo>().Single(t => t.Name == name);
             dialog.btnChoose.PerformClick();
             return true;
@@ -20,10 +25,10 @@ public class TemplateTests
     }
 
     [Fact]
-    public void LoadTemplateFillsTheBodyAndAnotherReplacesIt()
+    public void LoadTemplateFillsTheBodyAnotherReplacesItAndClosingWithoutChoiceKeepsIt()
     {
         string second = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", "Second.htm");
-        File.WriteAllText(second, "<html><body bgcolor=\"white\"><p>second</p></body></html>");
+        File.WriteAllText(second, "<html><body bgcolor=\"white\"><p>Thân gửi</p></body></html>");
         try
         {
             Form2 editor = new Form2();
@@ -32,7 +37,11 @@ public class TemplateTests
             Assert.Contains("Write your message here.", editor.HtmlEditObj.DocumentHtml);
             Choose(editor, "Second.htm");
             Assert.Equal(second, Form2.PathFileTemplate);
-            Assert.Equal("<html><head></head><body><p>second</p></body></html>", editor.HtmlEditObj.DocumentHtml);
+            Assert.Equal("<html><head></head><body><p>Thân gửi</p></body></html>", editor.HtmlEditObj.DocumentHtml);
+            editor.HtmlEditObj.Content.InsertHtml("<p>edited</p>", false);
+            string edited = editor.HtmlEditObj.DocumentHtml;
+            Choose(editor, null);
+            Assert.Equal(edited, editor.HtmlEditObj.DocumentHtml);
             Ui.Answer(DialogResult.No, editor.Close);
         }
         finally

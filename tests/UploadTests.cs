@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Threading;
 using System.Windows.Forms;
 using SelnoVex.Windows.Forms;
 using WinFormHtmlEditor;
@@ -22,12 +23,13 @@ public class UploadTests : IDisposable
         File.Delete(ListLink);
     }
 
-    static frmMain Upload(string path)
+    static frmMain Upload(string path, Action<frmMain> whileUploading = null)
     {
         frmMain window = new frmMain();
         window.Show();
         window.txtFilePath.Text = path;
         window.bntUpload.PerformClick();
+        whileUploading?.Invoke(window);
         Ui.PumpUntil(() => !window.run);
         return window;
     }
@@ -50,10 +52,11 @@ public class UploadTests : IDisposable
     [Fact]
     public void UploadWindowListsEarlierUploadsAndShowsTheChosenLink()
     {
-        File.WriteAllLines(ListLink, new[] { "a.png - Upload Date: 1@http://host/a", "b.txt - Upload Date: 2@http://host/b" });
+        File.WriteAllLines(ListLink, new[] { "a@b.png - Upload Date: 1@http://host/a", "b.txt - Upload Date: 2@http://host/b" });
         frmMain window = new frmMain();
         window.Show();
         Assert.Equal(0, window.lbxLinkDownload.SelectedIndex);
+        Assert.Equal("a@b.png - Upload Date: 1", window.lbxLinkDownload.Text);
         Assert.Equal("http://host/a", window.txtResultLink.Text);
         window.lbxLinkDownload.SelectedIndex = 1;
         Assert.Equal("http://host/b", window.txtResultLink.Text);
@@ -81,6 +84,23 @@ public class UploadTests : IDisposable
             window.Close();
         }
         Assert.Equal(2, File.ReadLines(ListLink).Count());
+    }
+
+    [Fact]
+    public void UploadSendsTheFileOnceAsItWasWhenUploadWasClicked()
+    {
+        string file = Path.GetTempFileName();
+        File.WriteAllText(file, "first");
+        // While this thread sleeps the window's timer can't end the upload: any upload after the first sends the edited file or the new path.
+        frmMain window = Upload(file, w =>
+        {
+            Thread.Sleep(2000);
+            File.WriteAllText(file, "changed");
+            w.txtFilePath.Text = Path.GetTempFileName();
+            Thread.Sleep(1000);
+        });
+        Assert.Equal("first", new WebClient().DownloadString(window.txtResultLink.Text));
+        window.Close();
     }
 
     [Fact]

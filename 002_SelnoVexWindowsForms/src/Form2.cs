@@ -76,7 +76,7 @@ namespace SelnoVex.Windows.Forms
             this.UploadFile.DisplayStyle = ToolStripItemDisplayStyle.Image;
             this.UploadFile.Image = global::SelnoVex.Windows.Forms.Properties.Resources.a23_Email_verify_20x20;
             this.UploadFile.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.UploadImage.Size = new System.Drawing.Size(32, 22);
+            this.UploadFile.Size = new System.Drawing.Size(32, 22);
             this.UploadFile.Text = "Upload File";
             this.UploadFile.Click += new System.EventHandler(this.UploadFile_Click);
 
@@ -341,10 +341,13 @@ namespace SelnoVex.Windows.Forms
         public void LoadTempalte_Click(object sender, EventArgs e)
         {
 
-            // ShowDialog blocks until the template dialog closes. PathFileTemplate is read only
-            // after that, and its current value is loaded as ASCII.
-            new LoadTemplate().ShowDialog();
-            HtmlEditObj.Content.LoadBodyHtmlFromFile(PathFileTemplate, Encoding.ASCII);
+            // ShowDialog blocks until the template dialog closes. Only when a template was chosen
+            // there (OK) is PathFileTemplate read, and loaded as UTF-8.
+            using (LoadTemplate dialog = new LoadTemplate())
+            {
+                if (dialog.ShowDialog() == DialogResult.OK)
+                    HtmlEditObj.Content.LoadBodyHtmlFromFile(PathFileTemplate, Encoding.UTF8);
+            }
         }
 
         public static string PathFileTemplate;

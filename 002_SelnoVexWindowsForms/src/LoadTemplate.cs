@@ -25,14 +25,14 @@ namespace SelnoVex.Windows.Forms
         }
 
         /// <summary>
-        /// The chosen template's full path goes to Form2.PathFileTemplate and the dialog closes.
+        /// The chosen template's full path goes to Form2.PathFileTemplate and the dialog closes with OK.
         /// </summary>
         public void btnChoose_Click(object sender, EventArgs e)
         {
             if (lbxTemplate.SelectedValue != null)
             {
                 Form2.PathFileTemplate = lbxTemplate.SelectedValue.ToString();
-                this.Close();
+                this.DialogResult = DialogResult.OK;
             }
         }
     }

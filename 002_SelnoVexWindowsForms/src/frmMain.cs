@@ -19,6 +19,7 @@ namespace SelnoVex.Windows.Forms
         private ThreadStart job;
         private Thread thread;
         public string fileName = "";
+        private string filePath = "";
         #endregion Variables
 
 
@@ -58,7 +59,7 @@ namespace SelnoVex.Windows.Forms
             {
                 prBar.Value = prBar.Maximum;
                 prBar.Visible = false;
-                // Clearing run ends the worker loop in ThreadJob.
+                // Clearing run marks the upload as finished.
                 run = false;                
                 // A result of "error" is neither saved nor displayed.
                 if (linkDown != "error")
@@ -101,9 +102,9 @@ namespace SelnoVex.Windows.Forms
         }
 
         /// <summary>
-        /// Rebuilds the list from ListLink.dat. The part before the first '@' becomes the name and
-        /// the next part the link. A missing file or a line without '@' throws, and the catch
-        /// leaves the list box as it was.
+        /// Rebuilds the list from ListLink.dat. The part before the last '@' becomes the name and
+        /// the rest the link, so a name may hold '@'. A missing file or a line without '@' throws,
+        /// and the catch leaves the list box as it was.
         /// </summary>
         public void Load_Link()
         {
@@ -115,8 +116,8 @@ namespace SelnoVex.Windows.Forms
                 int count = 0;
                 while ((line = file.ReadLine()) != null)
                 {
-                    string[] arrline = line.Split('@');
-                    linkList.Add(new ModelLink() { Name = arrline[0], Link = arrline[1] });
+                    int at = line.LastIndexOf('@');
+                    linkList.Add(new ModelLink() { Name = line.Substring(0, at), Link = line.Substring(at + 1) });
                     count++;
                 }
                 file.Close();
@@ -212,6 +213,7 @@ namespace SelnoVex.Windows.Forms
                 this.btnCopy.Visible = false;
                 this.txtResultLink.Visible = false;
                 this.fileName = Path.GetFileName(txtFilePath.Text.Trim());
+                this.filePath = txtFilePath.Text.Trim();
 
                 this.run = true;
                 timerPr.Enabled = true;
@@ -231,12 +233,11 @@ namespace SelnoVex.Windows.Forms
         // Move to another thread to handle
         public void ThreadJob()
         {
-            // StartUpload is called again on each pass for as long as run is true. The timer tick
+            // StartUpload is called once, on the path taken when Upload was clicked. The timer tick
             // clears run once a result is stored.
-            while (this.run)
+            if (this.run)
             {
-                string filePath = txtFilePath.Text.Trim();
-                this.linkDown = UploadFile.StartUpload(filePath);
+                this.linkDown = UploadFile.StartUpload(this.filePath);
                                 
             }
         }
