@@ -212,8 +212,8 @@ namespace SelnoVex.Windows.Forms
                 this.linkDown = "";
                 this.btnCopy.Visible = false;
                 this.txtResultLink.Visible = false;
-                this.fileName = Path.GetFileName(txtFilePath.Text.Trim());
                 this.filePath = txtFilePath.Text.Trim();
+                this.fileName = Path.GetFileName(this.filePath);
 
                 this.run = true;
                 timerPr.Enabled = true;
