@@ -28,8 +28,8 @@ namespace SelnoVex.Windows.Forms
         public SpiceLogic.WinHTMLEditor.WinForm.WinFormHtmlEditor HtmlEditObj = new SpiceLogic.WinHTMLEditor.WinForm.WinFormHtmlEditor();
         private System.Windows.Forms.ToolStripButton UploadImage = new ToolStripButton();
         private System.Windows.Forms.ToolStripButton UploadFile = new ToolStripButton();
-        private System.Windows.Forms.ToolStripButton LoadTempalte = new ToolStripButton();
-        private System.Windows.Forms.ToolStripButton UnsubCribe = new ToolStripButton();
+        private System.Windows.Forms.ToolStripButton LoadTemplate = new ToolStripButton();
+        private System.Windows.Forms.ToolStripButton InsertSpinText = new ToolStripButton();
         private System.Windows.Forms.ToolStripDropDownButton canhanhoa = new ToolStripDropDownButton();
         private System.Windows.Forms.ToolStripButton solidicon = new ToolStripButton();
         private System.Windows.Forms.ToolStripButton EmailVolume = new ToolStripButton();
@@ -80,20 +80,20 @@ namespace SelnoVex.Windows.Forms
             this.UploadFile.Text = "Upload File";
             this.UploadFile.Click += new System.EventHandler(this.UploadFile_Click);
 
-            LoadTempalte.DisplayStyle = ToolStripItemDisplayStyle.Image;
-            this.LoadTempalte.Image = global::SelnoVex.Windows.Forms.Properties.Resources.Stumbleupon_icon;
-            this.LoadTempalte.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.LoadTempalte.Size = new System.Drawing.Size(32, 22);
-            this.LoadTempalte.Text = "Load Template";
-            this.LoadTempalte.Click += new System.EventHandler(this.LoadTempalte_Click);
+            LoadTemplate.DisplayStyle = ToolStripItemDisplayStyle.Image;
+            this.LoadTemplate.Image = global::SelnoVex.Windows.Forms.Properties.Resources.Stumbleupon_icon;
+            this.LoadTemplate.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.LoadTemplate.Size = new System.Drawing.Size(32, 22);
+            this.LoadTemplate.Text = "Load Template";
+            this.LoadTemplate.Click += new System.EventHandler(this.LoadTemplate_Click);
 
 
-            this.UnsubCribe.DisplayStyle = ToolStripItemDisplayStyle.Image;
-            this.UnsubCribe.Image = global::SelnoVex.Windows.Forms.Properties.Resources.Loop_16;
-            this.UnsubCribe.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.UnsubCribe.Size = new System.Drawing.Size(32, 22);
-            this.UnsubCribe.Text = "Insert Spin Text";
-            this.UnsubCribe.Click += new System.EventHandler(this.UnsubCribe_Click);
+            this.InsertSpinText.DisplayStyle = ToolStripItemDisplayStyle.Image;
+            this.InsertSpinText.Image = global::SelnoVex.Windows.Forms.Properties.Resources.Loop_16;
+            this.InsertSpinText.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.InsertSpinText.Size = new System.Drawing.Size(32, 22);
+            this.InsertSpinText.Text = "Insert Spin Text";
+            this.InsertSpinText.Click += new System.EventHandler(this.InsertSpinText_Click);
 
 
 
@@ -173,8 +173,8 @@ namespace SelnoVex.Windows.Forms
             
             this.HtmlEditObj.Toolbar1.Items.Add(this.UploadImage);
             this.HtmlEditObj.Toolbar1.Items.Add(this.UploadFile);
-            this.HtmlEditObj.Toolbar1.Items.Add(this.LoadTempalte);
-            this.HtmlEditObj.Toolbar1.Items.Add(this.UnsubCribe);
+            this.HtmlEditObj.Toolbar1.Items.Add(this.LoadTemplate);
+            this.HtmlEditObj.Toolbar1.Items.Add(this.InsertSpinText);
             this.HtmlEditObj.Toolbar1.Items.Add(this.canhanhoa);
             this.HtmlEditObj.Toolbar1.Items.Add(new System.Windows.Forms.ToolStripSeparator());
             this.HtmlEditObj.Toolbar1.Items.Add(this.solidicon);
@@ -302,7 +302,7 @@ namespace SelnoVex.Windows.Forms
         /// <summary>
         /// Inserts a spin-text template: alternatives inside braces, separated by '|'.
         /// </summary>
-        public void UnsubCribe_Click(object sender, EventArgs e)
+        public void InsertSpinText_Click(object sender, EventArgs e)
         {
             HtmlEditObj.Content.InsertHtml("{Cụm từ A | Cụm từ B | ...}", false);
         }
@@ -338,7 +338,7 @@ namespace SelnoVex.Windows.Forms
         }
 
 
-        public void LoadTempalte_Click(object sender, EventArgs e)
+        public void LoadTemplate_Click(object sender, EventArgs e)
         {
 
             // ShowDialog blocks until the template dialog closes. Only when a template was chosen
