@@ -253,17 +253,17 @@ namespace SelnoVex.Windows.Forms
         /// </summary>
         public void UploadImage_Click(object sender, EventArgs e)
         {
-            if (this.ff1 == null || this.ff1.IsDisposed)
+            if (this.uploadPictureWindow == null || this.uploadPictureWindow.IsDisposed)
             {
-                ff1 = new frmMain();
+                uploadPictureWindow = new frmMain();
 
-                ff1.Show();
+                uploadPictureWindow.Show();
 
             }
             else
             {
-                this.ff1.WindowState = FormWindowState.Maximized;
-                this.ff1.Focus();
+                this.uploadPictureWindow.WindowState = FormWindowState.Maximized;
+                this.uploadPictureWindow.Focus();
             }
 
         }
@@ -271,7 +271,7 @@ namespace SelnoVex.Windows.Forms
 
        
 
-        frmMain ff1;
+        frmMain uploadPictureWindow;
        
         /// <summary>
         /// This follows the same single-instance rule as UploadImage_Click, but for the file upload
@@ -281,23 +281,23 @@ namespace SelnoVex.Windows.Forms
         {
 
           
-            if (this.ff2 == null || this.ff2.IsDisposed)
+            if (this.uploadFileWindow == null || this.uploadFileWindow.IsDisposed)
             {
-                ff2 = new frmMain();
+                uploadFileWindow = new frmMain();
 
-                ff2.Show();
+                uploadFileWindow.Show();
 
             }
             else
             {
-                this.ff2.WindowState = FormWindowState.Maximized;
-                this.ff2.Focus();
+                this.uploadFileWindow.WindowState = FormWindowState.Maximized;
+                this.uploadFileWindow.Focus();
             }
 
 
         }
 
-        frmMain ff2;
+        frmMain uploadFileWindow;
 
         /// <summary>
         /// Inserts a spin-text template: alternatives inside braces, separated by '|'.
