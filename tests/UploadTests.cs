@@ -28,7 +28,7 @@ public class UploadTests : IDisposable
         frmMain window = new frmMain();
         window.Show();
         window.txtFilePath.Text = path;
-        window.bntUpload.PerformClick();
+        window.btnUpload.PerformClick();
         whileUploading?.Invoke(window);
         Ui.PumpUntil(() => !window.run);
         return window;
@@ -117,7 +117,7 @@ public class UploadTests : IDisposable
     {
         frmMain window = new frmMain();
         window.Show();
-        Assert.Equal("Thông báo", Ui.Answer(DialogResult.OK, window.bntUpload.PerformClick));
+        Assert.Equal("Thông báo", Ui.Answer(DialogResult.OK, window.btnUpload.PerformClick));
         Assert.False(window.run);
         window.Close();
     }

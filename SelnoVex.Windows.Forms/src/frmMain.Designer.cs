@@ -33,7 +33,7 @@ namespace SelnoVex.Windows.Forms
             this.btnOpen = new System.Windows.Forms.Button();
             this.txtFilePath = new System.Windows.Forms.TextBox();
             this.prBar = new System.Windows.Forms.ProgressBar();
-            this.bntUpload = new System.Windows.Forms.Button();
+            this.btnUpload = new System.Windows.Forms.Button();
             this.btnCopy = new System.Windows.Forms.Button();
             this.openFile = new System.Windows.Forms.OpenFileDialog();
             this.timerPr = new System.Windows.Forms.Timer(this.components);
@@ -68,15 +68,15 @@ namespace SelnoVex.Windows.Forms
             this.prBar.Size = new System.Drawing.Size(583, 23);
             this.prBar.TabIndex = 6;
             // 
-            // bntUpload
+            // btnUpload
             // 
-            this.bntUpload.Location = new System.Drawing.Point(601, 9);
-            this.bntUpload.Name = "bntUpload";
-            this.bntUpload.Size = new System.Drawing.Size(75, 23);
-            this.bntUpload.TabIndex = 7;
-            this.bntUpload.Text = "Upload";
-            this.bntUpload.UseVisualStyleBackColor = true;
-            this.bntUpload.Click += new System.EventHandler(this.bntUpload_Click);
+            this.btnUpload.Location = new System.Drawing.Point(601, 9);
+            this.btnUpload.Name = "btnUpload";
+            this.btnUpload.Size = new System.Drawing.Size(75, 23);
+            this.btnUpload.TabIndex = 7;
+            this.btnUpload.Text = "Upload";
+            this.btnUpload.UseVisualStyleBackColor = true;
+            this.btnUpload.Click += new System.EventHandler(this.btnUpload_Click);
             // 
             // btnCopy
             // 
@@ -145,7 +145,7 @@ namespace SelnoVex.Windows.Forms
             this.Controls.Add(this.txtResultLink);
             this.Controls.Add(this.lbxLinkDownload);
             this.Controls.Add(this.btnCopy);
-            this.Controls.Add(this.bntUpload);
+            this.Controls.Add(this.btnUpload);
             this.Controls.Add(this.prBar);
             this.Controls.Add(this.txtFilePath);
             this.Controls.Add(this.btnOpen);
@@ -171,7 +171,7 @@ namespace SelnoVex.Windows.Forms
         public System.Windows.Forms.Button btnOpen;
         public System.Windows.Forms.TextBox txtFilePath;
         public System.Windows.Forms.ProgressBar prBar;
-        public System.Windows.Forms.Button bntUpload;        
+        public System.Windows.Forms.Button btnUpload;        
         public System.Windows.Forms.Button btnCopy;     
         public System.Windows.Forms.OpenFileDialog openFile;
         public System.Windows.Forms.Timer timerPr;       

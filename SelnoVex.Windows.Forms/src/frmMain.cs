@@ -203,7 +203,7 @@ namespace SelnoVex.Windows.Forms
             }
         }
 
-        public void bntUpload_Click(object sender, EventArgs e)
+        public void btnUpload_Click(object sender, EventArgs e)
         {
             if (txtFilePath.Text.Trim() != "")
             {                
