@@ -83,8 +83,7 @@ namespace SelnoVex.Windows.Forms
                     if (count > 0)
                     {
                         lbxLinkDownload.SelectedIndex = count - 1;
-                        string val = lbxLinkDownload.SelectedValue.ToString();
-                        txtResultLink.Text = val;
+                        txtResultLink.Text = lbxLinkDownload.SelectedValue.ToString();
                     }
 
                     txtResultLink.Visible = true;
@@ -113,19 +112,17 @@ namespace SelnoVex.Windows.Forms
                 List<ModelLink> linkList = new List<ModelLink>();
                 System.IO.StreamReader file = new System.IO.StreamReader(Application.StartupPath + "\\ListLink.dat");
                 string line;
-                int count = 0;
                 while ((line = file.ReadLine()) != null)
                 {
                     int at = line.LastIndexOf('@');
                     linkList.Add(new ModelLink() { Name = line.Substring(0, at), Link = line.Substring(at + 1) });
-                    count++;
                 }
                 file.Close();
                 lbxLinkDownload.DataSource = linkList;
                 lbxLinkDownload.DisplayMember = "Name";
                 lbxLinkDownload.ValueMember = "Link";
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
@@ -146,14 +143,13 @@ namespace SelnoVex.Windows.Forms
 
             Load_Link();//Resume display on listbox
 
-            int countDownloadld = lbxLinkDownload.Items.Count;
+            int count = lbxLinkDownload.Items.Count;
 
-            if (countDownloadld > 0)
+            if (count > 0)
             {
                 // On opening, the first and oldest entry is selected, unlike after an upload.
                 lbxLinkDownload.SelectedIndex = 0;
-                string val = lbxLinkDownload.SelectedValue.ToString();
-                txtResultLink.Text = val;
+                txtResultLink.Text = lbxLinkDownload.SelectedValue.ToString();
             }                     
         }
 
@@ -244,8 +240,7 @@ namespace SelnoVex.Windows.Forms
 
         public void lbxLinkDownload_SelectedIndexChanged(object sender, EventArgs e)
         {            
-            string val = lbxLinkDownload.SelectedValue.ToString();
-            txtResultLink.Text = val;
+            txtResultLink.Text = lbxLinkDownload.SelectedValue.ToString();
         }
         #endregion Events
 
