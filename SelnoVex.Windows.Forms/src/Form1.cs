@@ -9,8 +9,8 @@ namespace SelnoVex.Windows.Forms
     public partial class Form1 : Form
     {
 
-        private object own;
-        private Boolean chage = false;
+        private object owner;
+        private Boolean changed = false;
 
         public Form1()
         {
@@ -19,11 +19,11 @@ namespace SelnoVex.Windows.Forms
         }
 
 
-        public Form1(string html,object Owner)
+        public Form1(string html,object owner)
         {
             InitializeComponent();
             this.textBox1.Text = html;
-            this.own = Owner;
+            this.owner = owner;
         }
 
         public void Form1_Load(object sender, EventArgs e)
@@ -42,7 +42,7 @@ namespace SelnoVex.Windows.Forms
 
             if (dr == DialogResult.Yes)
             {
-                (own as HTMLTextBox).SetTextHTMLforEdit = this.textBox1.Text;
+                (owner as HTMLTextBox).SetTextHTMLforEdit = this.textBox1.Text;
              
             }
             if (dr == DialogResult.Cancel)
@@ -50,7 +50,7 @@ namespace SelnoVex.Windows.Forms
                 e.Cancel = true;
             } 
         }
-          catch(Exception ce)
+          catch(Exception)
              {
             
               }
