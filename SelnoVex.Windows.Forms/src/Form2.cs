@@ -328,7 +328,7 @@ namespace SelnoVex.Windows.Forms
                 { EmailVolume.Text = mailDung.Substring(0, 4) + " KB"; }
                 else
                 {
-                    EmailVolume.Text = mailDung.ToString() + " KB";
+                    EmailVolume.Text = mailDung + " KB";
                 }
             }
             catch (Exception ex)
@@ -382,7 +382,7 @@ namespace SelnoVex.Windows.Forms
                     e.Cancel = true;
                 }
             }
-            catch (Exception ce)
+            catch (Exception)
             {
 
             }
