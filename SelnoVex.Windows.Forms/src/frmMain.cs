@@ -231,11 +231,7 @@ namespace SelnoVex.Windows.Forms
         {
             // StartUpload is called once, on the path taken when Upload was clicked. The timer tick
             // clears run once a result is stored.
-            if (this.run)
-            {
-                this.linkDown = UploadFile.StartUpload(this.filePath);
-                                
-            }
+            this.linkDown = UploadFile.StartUpload(this.filePath);
         }
 
         public void lbxLinkDownload_SelectedIndexChanged(object sender, EventArgs e)
